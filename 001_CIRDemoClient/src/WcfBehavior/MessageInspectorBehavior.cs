@@ -62,7 +62,7 @@ namespace CIR.DemoClient.WcfBehavior
         {
             // A separate inspector instance is registered per client runtime; it carries no state
             // beyond its writer settings.
-            clientRuntime.ClientMessageInspectors.Add(new MessageInspectorBehavior());
+            clientRuntime.MessageInspectors.Add(new MessageInspectorBehavior());
         }
 
         /// <summary>

@@ -38,6 +38,762 @@ namespace SoapService {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchByDateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchByDate", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchByDateRequestBody Body;
+        
+        public searchByDateRequest() {
+        }
+        
+        public searchByDateRequest(SoapService.searchByDateRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchByDateRequestBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public System.DateTime date;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string court;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public SoapService.ArrayOfString pubType;
+        
+        public searchByDateRequestBody() {
+        }
+        
+        public searchByDateRequestBody(System.DateTime date, string court, SoapService.ArrayOfString pubType) {
+            this.date = date;
+            this.court = court;
+            this.pubType = pubType;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchByDateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchByDateResponse", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchByDateResponseBody Body;
+        
+        public searchByDateResponse() {
+        }
+        
+        public searchByDateResponse(SoapService.searchByDateResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchByDateResponseBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Xml.XmlElement searchByDateResult;
+        
+        public searchByDateResponseBody() {
+        }
+        
+        public searchByDateResponseBody(System.Xml.XmlElement searchByDateResult) {
+            this.searchByDateResult = searchByDateResult;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchInsolvencyIDRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchInsolvencyID", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchInsolvencyIDRequestBody Body;
+        
+        public searchInsolvencyIDRequest() {
+        }
+        
+        public searchInsolvencyIDRequest(SoapService.searchInsolvencyIDRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchInsolvencyIDRequestBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string insolvencyID;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string court;
+        
+        public searchInsolvencyIDRequestBody() {
+        }
+        
+        public searchInsolvencyIDRequestBody(string insolvencyID, string court) {
+            this.insolvencyID = insolvencyID;
+            this.court = court;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchInsolvencyIDResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchInsolvencyIDResponse", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchInsolvencyIDResponseBody Body;
+        
+        public searchInsolvencyIDResponse() {
+        }
+        
+        public searchInsolvencyIDResponse(SoapService.searchInsolvencyIDResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchInsolvencyIDResponseBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Xml.XmlElement searchInsolvencyIDResult;
+        
+        public searchInsolvencyIDResponseBody() {
+        }
+        
+        public searchInsolvencyIDResponseBody(System.Xml.XmlElement searchInsolvencyIDResult) {
+            this.searchInsolvencyIDResult = searchInsolvencyIDResult;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchNaturalPersonRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchNaturalPerson", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchNaturalPersonRequestBody Body;
+        
+        public searchNaturalPersonRequest() {
+        }
+        
+        public searchNaturalPersonRequest(SoapService.searchNaturalPersonRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchNaturalPersonRequestBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string prefix;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string surname;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public System.DateTime dateOfBirth;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string postalCode;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public int houseNumber;
+        
+        public searchNaturalPersonRequestBody() {
+        }
+        
+        public searchNaturalPersonRequestBody(string prefix, string surname, System.DateTime dateOfBirth, string postalCode, int houseNumber) {
+            this.prefix = prefix;
+            this.surname = surname;
+            this.dateOfBirth = dateOfBirth;
+            this.postalCode = postalCode;
+            this.houseNumber = houseNumber;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchNaturalPersonResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchNaturalPersonResponse", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchNaturalPersonResponseBody Body;
+        
+        public searchNaturalPersonResponse() {
+        }
+        
+        public searchNaturalPersonResponse(SoapService.searchNaturalPersonResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchNaturalPersonResponseBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Xml.XmlElement searchNaturalPersonResult;
+        
+        public searchNaturalPersonResponseBody() {
+        }
+        
+        public searchNaturalPersonResponseBody(System.Xml.XmlElement searchNaturalPersonResult) {
+            this.searchNaturalPersonResult = searchNaturalPersonResult;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchUndertakingRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchUndertaking", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchUndertakingRequestBody Body;
+        
+        public searchUndertakingRequest() {
+        }
+        
+        public searchUndertakingRequest(SoapService.searchUndertakingRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchUndertakingRequestBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string name;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string commercialRegisterID;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string postalCode;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public int houseNumber;
+        
+        public searchUndertakingRequestBody() {
+        }
+        
+        public searchUndertakingRequestBody(string name, string commercialRegisterID, string postalCode, int houseNumber) {
+            this.name = name;
+            this.commercialRegisterID = commercialRegisterID;
+            this.postalCode = postalCode;
+            this.houseNumber = houseNumber;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchUndertakingResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchUndertakingResponse", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchUndertakingResponseBody Body;
+        
+        public searchUndertakingResponse() {
+        }
+        
+        public searchUndertakingResponse(SoapService.searchUndertakingResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchUndertakingResponseBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Xml.XmlElement searchUndertakingResult;
+        
+        public searchUndertakingResponseBody() {
+        }
+        
+        public searchUndertakingResponseBody(System.Xml.XmlElement searchUndertakingResult) {
+            this.searchUndertakingResult = searchUndertakingResult;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchModifiedSinceRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchModifiedSince", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchModifiedSinceRequestBody Body;
+        
+        public searchModifiedSinceRequest() {
+        }
+        
+        public searchModifiedSinceRequest(SoapService.searchModifiedSinceRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchModifiedSinceRequestBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public System.DateTime modifyDate;
+        
+        public searchModifiedSinceRequestBody() {
+        }
+        
+        public searchModifiedSinceRequestBody(System.DateTime modifyDate) {
+            this.modifyDate = modifyDate;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchModifiedSinceResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchModifiedSinceResponse", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchModifiedSinceResponseBody Body;
+        
+        public searchModifiedSinceResponse() {
+        }
+        
+        public searchModifiedSinceResponse(SoapService.searchModifiedSinceResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchModifiedSinceResponseBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Xml.XmlElement searchModifiedSinceResult;
+        
+        public searchModifiedSinceResponseBody() {
+        }
+        
+        public searchModifiedSinceResponseBody(System.Xml.XmlElement searchModifiedSinceResult) {
+            this.searchModifiedSinceResult = searchModifiedSinceResult;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchRemovedSinceRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchRemovedSince", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchRemovedSinceRequestBody Body;
+        
+        public searchRemovedSinceRequest() {
+        }
+        
+        public searchRemovedSinceRequest(SoapService.searchRemovedSinceRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchRemovedSinceRequestBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public System.DateTime modifyDate;
+        
+        public searchRemovedSinceRequestBody() {
+        }
+        
+        public searchRemovedSinceRequestBody(System.DateTime modifyDate) {
+            this.modifyDate = modifyDate;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchRemovedSinceResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchRemovedSinceResponse", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchRemovedSinceResponseBody Body;
+        
+        public searchRemovedSinceResponse() {
+        }
+        
+        public searchRemovedSinceResponse(SoapService.searchRemovedSinceResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchRemovedSinceResponseBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Xml.XmlElement searchRemovedSinceResult;
+        
+        public searchRemovedSinceResponseBody() {
+        }
+        
+        public searchRemovedSinceResponseBody(System.Xml.XmlElement searchRemovedSinceResult) {
+            this.searchRemovedSinceResult = searchRemovedSinceResult;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class getCaseRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getCase", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.getCaseRequestBody Body;
+        
+        public getCaseRequest() {
+        }
+        
+        public getCaseRequest(SoapService.getCaseRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class getCaseRequestBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string publicationNumber;
+        
+        public getCaseRequestBody() {
+        }
+        
+        public getCaseRequestBody(string publicationNumber) {
+            this.publicationNumber = publicationNumber;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class getCaseResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getCaseResponse", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.getCaseResponseBody Body;
+        
+        public getCaseResponse() {
+        }
+        
+        public getCaseResponse(SoapService.getCaseResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class getCaseResponseBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Xml.XmlElement getCaseResult;
+        
+        public getCaseResponseBody() {
+        }
+        
+        public getCaseResponseBody(System.Xml.XmlElement getCaseResult) {
+            this.getCaseResult = getCaseResult;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class GetLastUpdateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetLastUpdate", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.GetLastUpdateRequestBody Body;
+        
+        public GetLastUpdateRequest() {
+        }
+        
+        public GetLastUpdateRequest(SoapService.GetLastUpdateRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    internal class GetLastUpdateRequestBody {
+        
+        public GetLastUpdateRequestBody() {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class GetLastUpdateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetLastUpdateResponse", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.GetLastUpdateResponseBody Body;
+        
+        public GetLastUpdateResponse() {
+        }
+        
+        public GetLastUpdateResponse(SoapService.GetLastUpdateResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class GetLastUpdateResponseBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Xml.XmlElement GetLastUpdateResult;
+        
+        public GetLastUpdateResponseBody() {
+        }
+        
+        public GetLastUpdateResponseBody(System.Xml.XmlElement GetLastUpdateResult) {
+            this.GetLastUpdateResult = GetLastUpdateResult;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchReportsSinceRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchReportsSince", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchReportsSinceRequestBody Body;
+        
+        public searchReportsSinceRequest() {
+        }
+        
+        public searchReportsSinceRequest(SoapService.searchReportsSinceRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchReportsSinceRequestBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public System.DateTime datetimeFrom;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public System.DateTime datetimeTo;
+        
+        public searchReportsSinceRequestBody() {
+        }
+        
+        public searchReportsSinceRequestBody(System.DateTime datetimeFrom, System.DateTime datetimeTo) {
+            this.datetimeFrom = datetimeFrom;
+            this.datetimeTo = datetimeTo;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class searchReportsSinceResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="searchReportsSinceResponse", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.searchReportsSinceResponseBody Body;
+        
+        public searchReportsSinceResponse() {
+        }
+        
+        public searchReportsSinceResponse(SoapService.searchReportsSinceResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class searchReportsSinceResponseBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Xml.XmlElement searchReportsSinceResult;
+        
+        public searchReportsSinceResponseBody() {
+        }
+        
+        public searchReportsSinceResponseBody(System.Xml.XmlElement searchReportsSinceResult) {
+            this.searchReportsSinceResult = searchReportsSinceResult;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    internal class getCaseWithReportsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getCaseWithReports", Namespace="http://www.rechtspraak.nl/namespaces/cir01", Order=0)]
+        public SoapService.getCaseWithReportsRequestBody Body;
+        
+        public getCaseWithReportsRequest() {
+        }
+        
+        public getCaseWithReportsRequest(SoapService.getCaseWithReportsRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.rechtspraak.nl/namespaces/cir01")]
+    internal class getCaseWithReportsRequestBody {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string publicationNumber;
+        
+        public getCaseWithReportsRequestBody() {
+        }
+        
+        public getCaseWithReportsRequestBody(string publicationNumber) {
+            this.publicationNumber = publicationNumber;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="http://www.rechtspraak.nl/namespaces/cir01", ItemName="string")]
+    internal class ArrayOfString : System.Collections.Generic.List<string> {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal class CIRSoapClient : System.ServiceModel.ClientBase<CIRSoap>, CIRSoap {
         
         public CIRSoapClient() {

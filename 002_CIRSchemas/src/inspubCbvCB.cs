@@ -1,0 +1,12 @@
+namespace CIR.Schemas
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.rechtspraak.nl/namespaces/inspubber01")]
+    public enum inspubCbvCB {
+        
+        cbv,
+        
+        cur,
+    }
+}

@@ -1,0 +1,23 @@
+namespace CIR.Schemas
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.rechtspraak.nl/namespaces/inspubber01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.rechtspraak.nl/namespaces/inspubber01", IsNullable=false)]
+    public class publicatieLijst {
+        
+        private string[] publicatieKenmerkField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("publicatieKenmerk")]
+        public string[] publicatieKenmerk {
+            get {
+                return this.publicatieKenmerkField;
+            }
+            set {
+                this.publicatieKenmerkField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace CIR.Schemas
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.rechtspraak.nl/namespaces/inspubber01")]
+    public class verslag : verslagBeperkt {
+        
+        private string insolventienummerField;
+        
+        public string insolventienummer {
+            get {
+                return this.insolventienummerField;
+            }
+            set {
+                this.insolventienummerField = value;
+            }
+        }
+    }
+}
