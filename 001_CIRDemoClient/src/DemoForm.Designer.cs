@@ -17,7 +17,7 @@ namespace CIR.DemoClient
         private Label postcodeLabel;
         private TextBox postcode;
         private Label huisnummerLabel;
-        private NumericUpDown huisnummer;
+        private TextBox huisnummer;
         private Button zoekenButton;
         private Label kenmerkenLabel;
         private ListBox kenmerkenList;
@@ -48,7 +48,7 @@ namespace CIR.DemoClient
             postcodeLabel = new Label();
             postcode = new TextBox();
             huisnummerLabel = new Label();
-            huisnummer = new NumericUpDown();
+            huisnummer = new TextBox();
             zoekenButton = new Button();
             kenmerkenLabel = new Label();
             kenmerkenList = new ListBox();
@@ -58,7 +58,6 @@ namespace CIR.DemoClient
             responseLabel = new Label();
             responseText = new TextBox();
             statusLabel = new Label();
-            ((System.ComponentModel.ISupportInitialize)huisnummer).BeginInit();
             SuspendLayout();
             // 
             // voorvoegselsLabel
@@ -131,7 +130,6 @@ namespace CIR.DemoClient
             // huisnummer
             // 
             huisnummer.Location = new Point(120, 120);
-            huisnummer.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
             huisnummer.Name = "huisnummer";
             huisnummer.Size = new Size(200, 20);
             huisnummer.TabIndex = 4;
@@ -246,7 +244,6 @@ namespace CIR.DemoClient
             Name = "DemoForm";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "CIR Demo - Zoeken natuurlijk persoon";
-            ((System.ComponentModel.ISupportInitialize)huisnummer).EndInit();
             ResumeLayout(false);
             PerformLayout();
         }

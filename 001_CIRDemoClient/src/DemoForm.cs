@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.ServiceModel;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using CIR.Schemas;
 using CIR.WCF;
@@ -19,18 +20,19 @@ namespace CIR.DemoClient
 
         /// <summary>
         /// Picks the search form that the filled fields fit; null when none fits. An unchecked
-        /// geboortedatum and a huisnummer of 0 are not given.
+        /// geboortedatum and a huisnummer of 0 (or no number) are not given.
         /// </summary>
         private SearchNaturalPersonInput GetInput()
         {
+            int.TryParse(huisnummer.Text, out var nummer);
             var heeftNaam = !string.IsNullOrWhiteSpace(achternaam.Text);
-            var heeftAdres = !string.IsNullOrWhiteSpace(postcode.Text) && huisnummer.Value > 0;
+            var heeftAdres = !string.IsNullOrWhiteSpace(postcode.Text) && nummer > 0;
             if (heeftNaam && geboortedatum.Checked)
                 return new SearchNaturalPersonInput(voorvoegsels.Text, achternaam.Text, geboortedatum.Value.Date);
             if (heeftNaam && heeftAdres)
-                return new SearchNaturalPersonInput(voorvoegsels.Text, achternaam.Text, postcode.Text, (int)huisnummer.Value);
+                return new SearchNaturalPersonInput(voorvoegsels.Text, achternaam.Text, postcode.Text, nummer);
             if (geboortedatum.Checked && heeftAdres)
-                return new SearchNaturalPersonInput(geboortedatum.Value.Date, postcode.Text, (int)huisnummer.Value);
+                return new SearchNaturalPersonInput(geboortedatum.Value.Date, postcode.Text, nummer);
             return null;
         }
 
@@ -73,6 +75,10 @@ namespace CIR.DemoClient
         /// </summary>
         private void CallService(Action call)
         {
+            // Mono's WCF client can wait for work that it posted to the current synchronization
+            // context; on this thread that work would wait for the call, so none is set meanwhile.
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 call();
@@ -80,6 +86,10 @@ namespace CIR.DemoClient
             catch (CommunicationException ex)
             {
                 statusLabel.Text = "Fout bij de service: " + ex.Message;
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
             }
             requestText.Text = ReadMessage(Program.LastRequest);
             responseText.Text = ReadMessage(Program.LastResponse);

@@ -86,7 +86,6 @@ namespace CIR.Stubs
             {
                 fault = e.Message;
             }
-            // The answer is sent with its length rather than chunked, so the client knows where it ends.
             var answer = new MemoryStream();
             using (var writer = XmlWriter.Create(answer, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
             {
@@ -106,6 +105,8 @@ namespace CIR.Stubs
                 }
                 writer.WriteEndDocument();
             }
+            // Each call gets a connection of its own: a kept-alive one sometimes lost the next request.
+            context.Response.KeepAlive = false;
             context.Response.StatusCode = fault == null ? 200 : 500;
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.Close(answer.ToArray(), false);

@@ -27,7 +27,7 @@ namespace CIR.Tests
             datum.Value = geboortedatum ?? new DateTime(1970, 3, 5);
             datum.Checked = geboortedatum.HasValue;
             Find<TextBox>(form, "postcode").Text = postcode;
-            Find<NumericUpDown>(form, "huisnummer").Value = huisnummer;
+            Find<TextBox>(form, "huisnummer").Text = huisnummer.ToString();
             return form;
         }
 
