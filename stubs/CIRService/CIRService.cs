@@ -105,8 +105,6 @@ namespace CIR.Stubs
                 }
                 writer.WriteEndDocument();
             }
-            // Each call gets a connection of its own: a kept-alive one sometimes lost the next request.
-            context.Response.KeepAlive = false;
             context.Response.StatusCode = fault == null ? 200 : 500;
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.Close(answer.ToArray(), false);
