@@ -183,7 +183,7 @@ namespace CIR.Stubs
         }
 
         /// <summary>
-        /// The legal person itself and each name it or anyone trades under: name, KvK number, addresses.
+        /// The legal person itself and each trade name of the case: name, KvK number, addresses.
         /// </summary>
         private static IEnumerable<Tuple<string, string, IEnumerable<string>>> Undertakings(inspubWebserviceInsolventeInsolvente insolvente)
         {
