@@ -35,7 +35,7 @@ namespace CIR.DemoClient
             cityCountryData.Text = insolventie?.persoon?.geboorteplaats + ", " + insolventie?.persoon?.geboorteland;
 
             // get Address
-            var address = insolventie?.adressen?.adres?.FirstOrDefault(a => a.adresType == inspubAdresType.postbus);
+            var address = insolventie?.adressen?.adres?.FirstOrDefault(a => a.adresType == inspubAdresType.woonadres);
 
             // Null parts concatenate as empty, so a missing address still leaves the separator in
             // the label.

@@ -91,7 +91,7 @@ namespace CIR.Tests
             {
                 Find<Button>(form, "zoekenButton").PerformClick();
                 Find<ListBox>(form, "kenmerkenList").SelectedItem = "13.24.101.2";
-                string naam = null, postbus = null, bewindvoerder = null, nummer = null;
+                string naam = null, adres = null, bewindvoerder = null, nummer = null;
                 string[] publicaties = null;
                 var timer = new Timer { Interval = 100 };
                 timer.Tick += (sender, e) =>
@@ -101,7 +101,7 @@ namespace CIR.Tests
                         return;
                     timer.Stop();
                     naam = Find<Label>(dialog, "nameData").Text;
-                    postbus = Find<Label>(dialog, "streetData").Text + ", " + Find<Label>(dialog, "postalCodeCityData").Text;
+                    adres = Find<Label>(dialog, "streetData").Text + ", " + Find<Label>(dialog, "postalCodeCityData").Text;
                     bewindvoerder = Find<Label>(dialog, "naamBewindvoerderData").Text + ", " + Find<Label>(dialog, "postbusNrBewindvoerderData").Text;
                     nummer = Find<Label>(dialog, "insolventieNummerData").Text;
                     publicaties = Find<DataGridView>(dialog, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["kenmerk"].Value).ToArray();
@@ -112,7 +112,8 @@ namespace CIR.Tests
                 timer.Dispose();
 
                 Assert.Equal("J.P. de Jong", naam);
-                Assert.Equal("Postbus 100, 1000AA Amsterdam", postbus);
+                // The woonadres, not the postbus.
+                Assert.Equal("Dorpsstraat 12, 1234AB Amsterdam", adres);
                 // Not the ended bewindvoerder, nor the one of another kind.
                 Assert.Equal("A. van Bakker, Postbus 500", bewindvoerder);
                 Assert.Equal("F.13/24/101", nummer);
