@@ -98,10 +98,10 @@ namespace CIR.DemoClient.WcfBehavior
 
             var stream = new MemoryStream();
 
-            using (var w2 = System.Xml.XmlWriter.Create(stream, this.writerSettings))
+            using (var writer = System.Xml.XmlWriter.Create(stream, this.writerSettings))
             {
-                newmessage.WriteMessage(w2);
-                w2.Flush();
+                newmessage.WriteMessage(writer);
+                writer.Flush();
             }
             // The stream is left open because Program keeps it; its setter disposes the previous
             // request stream when this one replaces it.
@@ -125,10 +125,10 @@ namespace CIR.DemoClient.WcfBehavior
 
             var stream = new MemoryStream();
 
-            using (var w2 = System.Xml.XmlWriter.Create(stream, this.writerSettings))
+            using (var writer = System.Xml.XmlWriter.Create(stream, this.writerSettings))
             {
-                newmessage.WriteMessage(w2);
-                w2.Flush();
+                newmessage.WriteMessage(writer);
+                writer.Flush();
             }
             // Program now owns this stream and disposes it when the next reply arrives.
             Program.LastResponse = stream;
